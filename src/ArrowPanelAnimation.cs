@@ -18,7 +18,7 @@ public bool front;
 			if(backward){
 				offset=offset*(-1);
 			}
-		renderer.materials[indexValue].mainTextureOffset = new Vector2 (renderer.material.mainTextureOffset.x , offset);
+		renderer.materials[indexValue].mainTextureOffset = new Vector2 (renderer.materials[indexValue].mainTextureOffset.x , offset);
 			
 			if(offset>=10 || offset<=-10){
 				offset=0;
@@ -28,7 +28,7 @@ public bool front;
 			if(ToLeft){
 				offset=offset*(-1);
 			}
-			renderer.materials[indexValue].mainTextureOffset = new Vector2  (offset,renderer.material.mainTextureOffset.y);
+			renderer.materials[indexValue].mainTextureOffset = new Vector2  (offset,renderer.materials[indexValue].mainTextureOffset.y);
 
 			if(offset>=10 || offset<=-10){
 				offset=0;

@@ -1,0 +1,3 @@
+public class JControlledCar : JCar {
+	public bool automatic;
+}
