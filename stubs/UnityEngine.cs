@@ -16,13 +16,12 @@ namespace UnityEngine {
 	}
 
 	public struct Quaternion {
-		public float x, y, z; // the Euler angles, in degrees
+		public float x, y, z;
 		public static Quaternion Euler(float x, float y, float z) => new Quaternion { x = x, y = y, z = z };
 	}
 
 	public class Renderer {
 		public Material[] materials;
-		public Material material => materials[0];
 	}
 
 	public class Material {
